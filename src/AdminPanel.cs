@@ -43,7 +43,7 @@ namespace Test_Сollector_and_Сreator
                 else return;
 
                 string response = phpConnector.Connect("http://tests.example/php/ListSubjects.php");
-                response = response.Substring(0, response.Length - 1).Trim();
+                response = response.TrimEnd('$').Trim();
                 string[] SubjectArr = response.Split('$');
                 subjects = new string[SubjectArr.Length];
                 for (int i = 0; i < SubjectArr.Length; i++)
@@ -69,7 +69,7 @@ namespace Test_Сollector_and_Сreator
                     { "subject" , comboBox_subject.Text }
                 };
                 string response = phpConnector.Connect(url, form);
-                response = response.Substring(0, response.Length - 1).Trim();
+                response = response.TrimEnd('$').Trim();
                 string[] ClassArr = response.Split('.', '$');
                 clas = new string[ClassArr.Length];
                 for (int i = 0; i < ClassArr.Length; i++)
@@ -100,7 +100,7 @@ namespace Test_Сollector_and_Сreator
                 form.Add("subject", comboBox_subject.Text);
                 form.Add("type", "1");
                 string res = phpConnector.Connect(url, form);
-                res = res.Substring(0, res.Length - 1);
+                res = res.TrimEnd('$');
                 string[] Themes = res.Split('$');
                 for (int i = 0; i < Themes.Length; i = i + 1)
                 {
