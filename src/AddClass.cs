@@ -51,10 +51,10 @@ namespace Test_Сollector_and_Сreator
             }
             catch (Exception x)
             {
-                // Any exception, including a failed request, shows its message and then closes the
-                // whole application, not just this dialog.
+                // Any exception, including a failed request, shows its message and then closes this
+                // dialog; the panel stays open.
                 MessageBox.Show(x.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                Application.Exit();
+                Close();
             }
         }
 

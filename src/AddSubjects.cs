@@ -56,23 +56,31 @@ namespace Test_Сollector_and_Сreator
             }
 
             // This posts through WebClient directly and decodes the reply as UTF-8. A network
-            // error is not caught here and leaves the click handler.
-            using (WebClient client = new WebClient())
+            // error shows its message and closes this dialog, as in AddClass.
+            try
             {
-                NameValueCollection keyValues = new NameValueCollection();
-                keyValues.Add("subject", subtext);    // Создаем коллекцию параметров
-                                                    // который будем передавать с помощью Post-запроса
+                using (WebClient client = new WebClient())
+                {
+                    NameValueCollection keyValues = new NameValueCollection();
+                    keyValues.Add("subject", subtext);    // Создаем коллекцию параметров
+                                                        // который будем передавать с помощью Post-запроса
 
-                //Пример запроса Post-методом
-                var response = client.UploadValues("http://school-tests.example/php/RegESub.php", keyValues);
+                    //Пример запроса Post-методом
+                    var response = client.UploadValues("http://school-tests.example/php/RegESub.php", keyValues);
 
-                //Возвращаемое значение
-                dispText = Encoding.UTF8.GetString(response);
+                    //Возвращаемое значение
+                    dispText = Encoding.UTF8.GetString(response);
 
+                }
+
+                // The server's reply text is shown as-is.
+                label_status.Text = dispText;
             }
-
-            // The server's reply text is shown as-is.
-            label_status.Text = dispText;
+            catch (Exception x)
+            {
+                MessageBox.Show(x.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Close();
+            }
             return;
 
         }

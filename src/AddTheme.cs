@@ -25,7 +25,7 @@ namespace Test_Сollector_and_Сreator
         {
             // classSelect is split on dots: the part after the first dot is shown here, and the
             // part before it is sent as class_id. For example, "7.Algebra" gives "Algebra" and
-            // "7". A value without a dot throws here.
+            // "7". The panel opens this dialog only for a value with a dot.
             label_theme.Text = "Добавить тему классу " + panel.classSelect.Split('.')[1];
 
         }
@@ -48,8 +48,17 @@ namespace Test_Сollector_and_Сreator
             keyValues.Add("theme", theme);    // который будем передавать с помощью Post-запроса
             keyValues.Add("premiumT", pt);    // который будем передавать с помощью Post-запроса
 
-            // The server's reply appears in a message box.
-            MessageBox.Show(phpConnector.Connect("http://school-tests.example/php/RedETheme.php", keyValues), "Control Panel");
+            // The server's reply appears in a message box. A failed request shows its message and
+            // closes this dialog, as in AddClass.
+            try
+            {
+                MessageBox.Show(phpConnector.Connect("http://school-tests.example/php/RedETheme.php", keyValues), "Control Panel");
+            }
+            catch (Exception x)
+            {
+                MessageBox.Show(x.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Close();
+            }
         }
 
         protected override void Dispose(bool disposing)

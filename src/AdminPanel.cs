@@ -94,6 +94,7 @@ namespace Test_Сollector_and_Сreator
             {
                 comboBox_tema.Items.Clear();
                 comboBox_tema.Text = "";
+                if (!comboBox_class.Text.Contains(".")) return;
                 string url = "http://tests.example/php/ListTema.php";
                 NameValueCollection form = new NameValueCollection();
                 form.Add("class", comboBox_class.Text.Split('.')[1]);
@@ -166,6 +167,11 @@ namespace Test_Сollector_and_Сreator
         private void button_AddTheme_Click(object sender, EventArgs e)
         {
             classSelect = comboBox_class.Text;
+            if (!classSelect.Contains("."))
+            {
+                MessageBox.Show("Введите корректные данные!", "Control Panel");
+                return;
+            }
             atf = new AddTheme(this);
             atf.Location = this.Location;
             atf.StartPosition = FormStartPosition.Manual;

@@ -9,6 +9,14 @@ public class JobTests
 {
     private static void Pick(Form form, string combo) => Ui.Get<ComboBox>(form, combo).SelectedIndex = 0;
 
+    // With the server stopped, clicks the dialog's button and returns the caption of what opened.
+    private static string Failure(Form panel, string button, string dialogButton)
+    {
+        string opened = null;
+        Ui.Click(panel, button, d => opened = Ui.Click(d, dialogButton).Single().Split(':')[0]);
+        return opened;
+    }
+
     private static string[] Items(Form form, string combo) => Ui.Get<ComboBox>(form, combo).Items.Cast<string>().ToArray();
 
     [Fact]
@@ -58,6 +66,8 @@ public class JobTests
             Assert.Equal(new[] { "1.5 класс" }, Items(panel, "comboBox_class"));
             Pick(panel, "comboBox_class");
             Assert.Equal(new[] { "1.Дроби", "2.Проценты" }, Items(panel, "comboBox_tema"));
+            Ui.Set(panel, "comboBox_class", "5");
+            Assert.Empty(Items(panel, "comboBox_tema"));
         }
     }
 
@@ -86,9 +96,9 @@ public class JobTests
     }
 
     [Fact]
-    public void AddSubject_StoresANewOne_AndNotADuplicate()
+    public void AddSubject_StoresANewOne_AndNotADuplicate_AndShowsAFailedRequest()
     {
-        using (new Env())
+        using (var env = new Env())
         {
             var panel = Ui.Panel("Moder");
             var status = new string[2];
@@ -103,13 +113,16 @@ public class JobTests
             });
             Assert.Equal(new[] { "Предмет добавлен", "Предмет уже существует" }, status);
             Assert.Equal("Математика$Химия$", Ui.Page("ListSubjects"));
+            env.Server.Stop();
+            Assert.Equal("Ошибка", Failure(panel, "button_addSub", "button_addSub"));
+            Assert.True(panel.Visible);
         }
     }
 
     [Fact]
-    public void AddClass_StoresItUnderThePickedSubject_AndNotADuplicate()
+    public void AddClass_StoresItUnderThePickedSubject_AndNotADuplicate_AndShowsAFailedRequest()
     {
-        using (new Env())
+        using (var env = new Env())
         {
             Ui.Page("RegESub", "subject", "Химия");
             var panel = Ui.Panel("Moder");
@@ -127,16 +140,20 @@ public class JobTests
                 Ui.Click(d, "button_addClass");
             });
             Assert.Equal("1 | 1 | 5 класс\n2 | 2 | 8 класс\n", Ui.Page("ListClassA"));
+            env.Server.Stop();
+            Assert.Equal("Ошибка", Failure(panel, "button_addClass", "button_addClass"));
+            Assert.True(panel.Visible);
         }
     }
 
     [Fact]
-    public void AddTheme_NamesTheClass_AndStoresThePremiumMark()
+    public void AddTheme_NamesTheClass_AndStoresThePremiumMark_AndNeedsAClass()
     {
-        using (new Env())
+        using (var env = new Env())
         {
             Ui.Page("RegEClass", "class", "6 класс", "subject", "Математика");
             var panel = Ui.Panel("Moder");
+            Assert.Equal(new[] { "Control Panel: Введите корректные данные!" }, Ui.Click(panel, "button_AddTheme"));
             Pick(panel, "comboBox_subject");
             Ui.Get<ComboBox>(panel, "comboBox_class").SelectedIndex = 1;
             string label = null;
@@ -152,6 +169,8 @@ public class JobTests
             });
             Assert.Equal("Добавить тему классу 6 класс", label);
             Assert.Equal("1 | 1 | Дроби | 0\n2 | 2 | Проценты | 1\n3 | 2 | Уравнения | 0\n", Ui.Page("ListThemeA"));
+            env.Server.Stop();
+            Assert.Equal("Ошибка", Failure(panel, "button_AddTheme", "button_addTheme"));
         }
     }
 

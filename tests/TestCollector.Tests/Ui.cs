@@ -84,14 +84,16 @@ public static class Ui
 
     // Clicks the button. Each form that opens meanwhile is handed to the action when it is one of
     // the program's dialogs, then closed; the result tells what opened: the dialog's type, or the
-    // message box's caption and text.
+    // message box's caption and text. Forms that open in a click made by the action go to that click.
     public static List<string> Click(Form form, string button, Action<Form> dialog = null)
     {
         var known = Application.OpenForms.Cast<Form>().ToList();
         var opened = new List<string>();
         var timer = new Timer { Interval = 50 };
+        int depth = ++Clicking;
         timer.Tick += (s, e) =>
         {
+            if (Clicking != depth) return;
             foreach (Form f in Application.OpenForms.Cast<Form>().Except(known).ToArray())
             {
                 known.Add(f);
@@ -100,7 +102,6 @@ public static class Ui
                 f.Close();
             }
         };
-        Clicking++;
         timer.Start();
         Get<Button>(form, button).PerformClick();
         timer.Dispose();
